@@ -1,0 +1,94 @@
+using Microsoft.VisualStudio.TestTools.UnitTesting;
+using DaltaDor.form;
+using SLRDbConnector;
+
+namespace Test_prog
+{
+    [TestClass]
+    public class UnitTest1
+    {
+        DbConnector db;
+
+        [TestMethod]
+        public void Proverka_na_password()
+        {
+            db = new DbConnector();
+
+            string zapret_symbol = "hi54ew52";
+
+            bool result=false;
+
+            Regist regist = new Regist();
+
+            bool result1 = regist.format(zapret_symbol);
+
+            Assert.AreEqual(result1, result);
+
+        }
+
+        [TestMethod]
+        public void Proverka_na_pystaty()
+        {
+            string login = "";
+            string password = "";
+
+            bool result = true;
+
+            DaltaDor.form.Avtomat vhod = new Avtomat();
+
+            bool result1 = vhod.isFormVaid(login, password);
+
+            Assert.AreNotEqual(result, result1);
+
+        }
+
+        [TestMethod]
+        public void Proverka_na_polzovatel()
+        {
+            string login = "testuser";
+            string password = "<password>";
+
+            bool result = false;
+         
+
+            Regist regist = new Regist();
+            bool result1 = regist.proverka(login, password);
+
+            Assert.AreEqual(result, result1);
+        }
+
+        [TestMethod]
+        public void Proverka_na_zarplaty_false()
+        {
+            int plan = 1000;
+            int fact = 500;
+
+            bool result = false;
+        
+            
+            Rabota_rab zp = new Rabota_rab();
+
+            bool result_1 = zp.zp(plan,fact);
+            
+
+            Assert.AreEqual(result, result_1);
+        }
+
+        [TestMethod]
+        public void Proverka_na_zarplaty_true()
+        {
+            int plan = 500;
+            int fact = 5000;
+
+            bool result = true;
+
+
+            Rabota_rab zp = new Rabota_rab();
+
+            bool result_1 = zp.zp(plan, fact);
+
+
+            Assert.AreEqual(result, result_1);
+        }
+    }
+}
