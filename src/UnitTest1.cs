@@ -9,6 +9,13 @@ namespace Test_prog
     {
         DbConnector db;
 
+        [TestInitialize]
+        public void Init()
+        {
+            db = new DbConnector();
+            db.performCRUD(System.IO.File.ReadAllText("schema.sql"));
+        }
+
         [TestMethod]
         public void Proverka_na_password()
         {
@@ -23,6 +30,10 @@ namespace Test_prog
             bool result1 = regist.format(zapret_symbol);
 
             Assert.AreEqual(result1, result);
+            Assert.IsTrue(regist.format("Hi54ew52"));
+            Assert.IsFalse(regist.format("Hi54ew5"));
+            Assert.IsFalse(regist.format("HI54EW52"));
+            Assert.IsFalse(regist.format("Hiewabcd"));
 
         }
 
@@ -39,6 +50,9 @@ namespace Test_prog
             bool result1 = vhod.isFormVaid(login, password);
 
             Assert.AreNotEqual(result, result1);
+            Assert.IsTrue(vhod.isFormVaid("user", "pass"));
+            Assert.IsFalse(vhod.isFormVaid("user", ""));
+            Assert.IsFalse(vhod.isFormVaid("", "pass"));
 
         }
 
@@ -49,12 +63,13 @@ namespace Test_prog
             string password = "<password>";
 
             bool result = false;
-         
+            db.performCRUD("insert into users values ('testuser', 'Hi54ew52')");
 
             Regist regist = new Regist();
             bool result1 = regist.proverka(login, password);
 
             Assert.AreEqual(result, result1);
+            Assert.IsTrue(regist.proverka(login, "Hi54ew52"));
         }
 
         [TestMethod]
@@ -89,6 +104,7 @@ namespace Test_prog
 
 
             Assert.AreEqual(result, result_1);
+            Assert.IsTrue(zp.zp(plan, plan));
         }
     }
 }
