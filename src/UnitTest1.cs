@@ -63,13 +63,13 @@ namespace Test_prog
             string password = "<password>";
 
             bool result = false;
-            db.performCRUD("insert into users values ('testuser', 'Hi54ew52')");
+            db.performCRUD("insert into users values ('testuser', 'Hi54''ew52')");
 
             Regist regist = new Regist();
             bool result1 = regist.proverka(login, password);
 
             Assert.AreEqual(result, result1);
-            Assert.IsTrue(regist.proverka(login, "Hi54ew52"));
+            Assert.IsTrue(regist.proverka(login, "Hi54'ew52"));
         }
 
         [TestMethod]

@@ -14,7 +14,7 @@ namespace DaltaDor.form
 
         public bool proverka(string login, string password)
         {
-            return db.getSingleValue("select login from users where login = '" + login + "' and password = '" + password + "'", out string value, 0) != null;
+            return db.getSingleValue("select login from users where login = $0 and password = $1", out string value, 0, login, password) != null;
         }
     }
 }

@@ -1,4 +1,4 @@
-// Stands in for the SLRDbConnector library; keeps the data in the SQLite file DaltaDor.db in the working folder.
+// Stands in for the SLRDbConnector library on SQLite, file DaltaDor.db.
 using Microsoft.Data.Sqlite;
 
 namespace SLRDbConnector
@@ -7,10 +7,12 @@ namespace SLRDbConnector
     {
         SqliteConnection con = new SqliteConnection("Data Source=DaltaDor.db");
 
-        public string getSingleValue(string query, out string value, int column)
+        public string getSingleValue(string query, out string value, int column, params string[] args)
         {
             con.Open();
-            using (SqliteDataReader reader = new SqliteCommand(query, con).ExecuteReader())
+            SqliteCommand cmd = new SqliteCommand(query, con);
+            for (int i = 0; i < args.Length; i++) cmd.Parameters.AddWithValue("$" + i, args[i]);
+            using (SqliteDataReader reader = cmd.ExecuteReader())
                 value = reader.Read() ? reader.GetString(column) : null;
             con.Close();
             return value;
